@@ -1,11 +1,8 @@
-using PRAI_RIME;
 using ReaderStarDT.StarDT.Mapping;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using software.calsavex;
 using System.Windows;
-using Common.Util;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Runtime.InteropServices;

@@ -14,7 +14,7 @@ namespace ReaderStarDT
     {
         private bool _FlagIndent;
         private bool _FlagOmitXmlDeclaration;
-        private Encoding _Encoding;
+        private Encoding _Encoding = Encoding.UTF8;
         #region PathGml
 
         private string _pathGml;
@@ -320,7 +320,7 @@ namespace ReaderStarDT
                     var membersElevationLine = LstCoteStarDT.Select(x => x.GetMembre()).ToList();
                     document.Member.AddRange(membersElevationLine);
 
-                    serializer.Serialize(stream, document, xsn);
+                    serializer.Serialize(System.Xml.XmlWriter.Create(stream, settings), document, xsn);
                     stream.Close();
                     retour.Statut = StatutReponse.OK;
                 }

@@ -31,12 +31,12 @@ namespace ReaderStarDT.StarDT
 
         #region Constructeur
 
-        public CanalisationEau(Mapping.Member membre) : base(membre)
+        public CanalisationEau(Member membre) : base(membre)
         {
             InitCanalisationEau(membre);
         }
 
-        private void InitCanalisationEau(Mapping.Member membre)
+        private void InitCanalisationEau(Member membre)
         {
             var dao = membre.CanalisationEau;
             if (dao != null)
@@ -61,9 +61,9 @@ namespace ReaderStarDT.StarDT
         /// Renvoi la représentation en GML de l'objet
         /// </summary>
         /// <returns></returns>
-        public override Mapping.Member GetMembre()
+        public override Member GetMembre()
         {
-            Mapping.Member membre = base.GetMembre();
+            Member membre = base.GetMembre();
 
             return membre;
         }

@@ -186,6 +186,10 @@ namespace ReaderStarDT
                 {
                     return TypeMembre.Poteau;
                 }
+                else if (Pylone != null)
+                {
+                    return TypeMembre.Pylone;
+                }
                 else if (AutreCable != null)
                 {
                     return TypeMembre.AutreCable;

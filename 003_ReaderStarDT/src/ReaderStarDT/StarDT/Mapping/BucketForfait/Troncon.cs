@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using GeometryGML;
-using Origine.Statistique;
-using CoordinatesGml;
 using System.Runtime.InteropServices;
 
 namespace ReaderStarDT.StarDT.Mapping

@@ -118,6 +118,9 @@ namespace ReaderStarDT.StarDT.Mapping
                 case TypeMembre.AutreCanalisation:
                     param = membre.AutreCanalisation;
                     break;
+                case TypeMembre.OuvrageEnTechniqueAlternative:
+                    param = membre.OuvrageEnTechniqueAlternative;
+                    break;
             }
 
             if (param != null)

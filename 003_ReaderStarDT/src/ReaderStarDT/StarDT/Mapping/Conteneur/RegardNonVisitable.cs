@@ -1,8 +1,5 @@
 using System;
 using System.Windows.Forms;
-using GeometryGML;
-using Origine.Statistique;
-using CoordinatesGml;
 using System.Runtime.InteropServices;
 
 namespace ReaderStarDT.StarDT.Mapping
@@ -23,7 +20,7 @@ namespace ReaderStarDT.StarDT.Mapping
 		private void InitRegardNonVisitable(Member membre)
 		{
 
-			RegardVisitableGML regardNonVisitable = membre.RegardVisitable;
+			RegardVisitableGML regardNonVisitable = membre.RegardNonVisitable;
 
 			if (regardNonVisitable != null)
 			{

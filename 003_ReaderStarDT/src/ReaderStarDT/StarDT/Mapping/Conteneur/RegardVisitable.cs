@@ -1,8 +1,5 @@
 using System;
 using System.Windows.Forms;
-using GeometryGML;
-using Origine.Statistique;
-using CoordinatesGml;
 using System.Runtime.InteropServices;
 
 namespace ReaderStarDT.StarDT.Mapping

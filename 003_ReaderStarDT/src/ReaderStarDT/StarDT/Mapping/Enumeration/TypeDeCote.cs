@@ -19,6 +19,12 @@ namespace ReaderStarDT
         [Description("Ligne")]
         ligne = 2,
 		[Description("Ligne attache")]
-		LigneAttache
+		LigneAttache,
+		[Description("Ouvrage")]
+		Ouvrage,
+		[Description("Position")]
+		Position,
+		[Description("Tronçon")]
+		Troncon
     }
 }
