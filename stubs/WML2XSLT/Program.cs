@@ -18,6 +18,7 @@ namespace WML2XSLT
         public static void Main(string[] args)
         {
             _tags = args[Array.IndexOf(args, "-ns") + 1];
+            string output = args[Array.IndexOf(args, "-o") + 1];
             XDocument document = XDocument.Load(args[0]);
             var template = new XElement(Xsl + "template", new XAttribute("match", "/"),
                 document.Nodes().OfType<XProcessingInstruction>().Select(pi =>
@@ -28,8 +29,8 @@ namespace WML2XSLT
                 new XAttribute(XNamespace.Xmlns + "xsl", Xsl.NamespaceName),
                 new XAttribute(XNamespace.Xmlns + "p", _tags.NamespaceName),
                 new XAttribute("exclude-result-prefixes", "p"),
-                template).Save(args[Array.IndexOf(args, "-o") + 1]);
-            Console.WriteLine("WML2XSLT stand-in: wrote " + args[Array.IndexOf(args, "-o") + 1]);
+                template).Save(output);
+            Console.WriteLine("WML2XSLT stand-in: wrote " + output);
         }
 
         private static object Convert(XNode node)
