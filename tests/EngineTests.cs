@@ -67,6 +67,21 @@ namespace Tests
         }
 
         [Fact]
+        public void GenericListReportFindsColumnsAndTablesWhoseNamesAreNotXmlNames()
+        {
+            var table = new DataTable("Shoe Line");
+            table.Columns.Add("Brand & Model");
+            table.Columns.Add("Unit Price");
+            table.Rows.Add("Nike Air", "90");
+            new DataSet("My Store").Tables.Add(table);
+
+            string html = Text(Generation.GenericListReport("Shoes", table));
+
+            Assert.Contains("<th align=\"left\">Brand &amp; Model</th>", html);
+            Assert.Matches("<td>Nike Air</td>\\s*<td>90</td>", html);
+        }
+
+        [Fact]
         public void GenericListReportFillsTheCallersTemplate()
         {
             const string template = "<xsl:stylesheet version='1.0' xmlns:xsl='http://www.w3.org/1999/XSL/Transform'>" +

@@ -119,6 +119,21 @@ namespace Tests
         {
             Assert.False(new ReaderStartDT().ReadGml(Path.Combine(Path.GetTempPath(), "absent.gml")));
             Assert.False(DLLStarDT.ReadGML(Path.Combine(Path.GetTempPath(), "absent.gml")));
+
+            ICOM_ImportStarDT import = new COM_ImportStarDT();
+            Assert.True(import.ReadGML(Sample));
+            Assert.False(import.ReadGML(Path.Combine(Path.GetTempPath(), "absent.gml")));
+        }
+
+        [Fact]
+        public void ReadGmlTakesGmlIdsThatAreNotGuids()
+        {
+            string path = Path.GetTempFileName();
+            File.WriteAllText(path, File.ReadAllText(Sample).Replace("gml:id=\"a0000001-0000-4000-8000-000000000001\"", "gml:id=\"L1\""));
+
+            var cable = Get<CableElectrique>(Read(path).LstLinearStarDT);
+            Assert.Equal(Guid.Empty, cable.Troncon.LstLineString[0].Geometry.Id);
+            Assert.Equal(651001.5, First(cable).X);
         }
 
         [Fact]
@@ -230,6 +245,27 @@ namespace Tests
         }
 
         [Fact]
+        public void WriteGmlWritesCotesWithoutAngleAndAnglesInInvariantCulture()
+        {
+            string path = Path.GetTempFileName();
+            File.WriteAllText(path, File.ReadAllText(Sample).Replace("<star-dt:angleRotation uom=\"deg\">0</star-dt:angleRotation>", ""));
+            var reader = Read(path);
+            reader.LstCoteStarDT[0].AngleRotation = 12.5;
+
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("fr-FR");
+            try
+            {
+                Assert.Equal(StatutReponse.OK, reader.WriteGml(path).Statut);
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+            Assert.Equal(new[] { 12.5, 0 }, Read(path).LstCoteStarDT.Select(c => c.AngleRotation));
+        }
+
+        [Fact]
         public void SetOptionsExportGMLShapesTheWrittenFile()
         {
             var reader = Read(Sample);
@@ -258,6 +294,7 @@ namespace Tests
             Assert.Equal(WaterTypeValue.EnumUnknown, Outils.ConvertToEnum<WaterTypeValue>("42"));
             Assert.Equal(OilGasChemicalsProductTypeValue.JET_Moins_A1, Outils.ConvertToEnumWithReplaceInspireStarDT<OilGasChemicalsProductTypeValue>("JET-A1"));
             Assert.Equal("butadiene1-3", Outils.ConvertFromEnumWithReplaceInspireStarDT(OilGasChemicalsProductTypeValue.butadiene1_Moins_3));
+            Assert.Equal("functional", Outils.ConvertFromEnumWithReplaceInspireStarDT(ConditionOfFacilityValue.functional));
             Assert.Equal(TypeDeCote.EnumUnknown, Outils.ParseTypeCote("http://cnig.gouv.fr/star-dt/enum/TypeCoteValue_9"));
         }
     }

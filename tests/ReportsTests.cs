@@ -77,6 +77,12 @@ namespace Tests
             File.WriteAllText(data, "<Bill><Line>5</Line><Line>7</Line></Bill>");
 
             Assert.Contains("<Total>12</Total>", Text(Report.MSAGeneratedInvoice(new[] { xslt, data })));
+
+            // the XSLT file is only read: another reader holding it open does not stop the report
+            using (new FileStream(xslt, FileMode.Open, FileAccess.Read, FileShare.Read))
+            {
+                Assert.Contains("<Total>12</Total>", Text(Report.MSAGeneratedInvoice(new[] { xslt, data })));
+            }
         }
     }
 }

@@ -158,7 +158,7 @@
       <star-dt:statut xlink:href="http://cnig.gouv.fr/star-dt/enum/ConditionOfFacilityValue/functional"/>
       <star-dt:identifiant>RegardVisitable-1</star-dt:identifiant>
       <star-dt:fonction>visite</star-dt:fonction>
-      <star-dt:borgne>False</star-dt:borgne>
+      <star-dt:borgne>false</star-dt:borgne>
     </star-dt:RegardVisitable>
   </star-dt:member>
   <star-dt:member>
@@ -175,7 +175,7 @@
       <star-dt:statut xlink:href="http://cnig.gouv.fr/star-dt/enum/ConditionOfFacilityValue/functional"/>
       <star-dt:identifiant>RegardNonVisitable-1</star-dt:identifiant>
       <star-dt:fonction>tirage</star-dt:fonction>
-      <star-dt:borgne>True</star-dt:borgne>
+      <star-dt:borgne>true</star-dt:borgne>
     </star-dt:RegardNonVisitable>
   </star-dt:member>
   <star-dt:member>

@@ -30,7 +30,7 @@ namespace ReaderStarDT
             bool res = false;
             if (valeur != null && valeur.Length > 0)
             {
-                if (valeur == bool.TrueString) res = true;
+                if (valeur == bool.TrueString || valeur == "true" || valeur == "1") res = true;
             }
             return res;
         }
@@ -224,7 +224,7 @@ namespace ReaderStarDT
         public static string ConvertFromEnumWithReplaceInspireStarDT<T>(T valeur)
         {
             return RemplacementInspireStarDT.dicRemplacementValeursEnum
-                .FirstOrDefault(x => x.Value == valeur.ToString()).Key;
+                .FirstOrDefault(x => x.Value == valeur.ToString()).Key ?? valeur.ToString();
         }
 
         public static T GetDefaultValue<T>()

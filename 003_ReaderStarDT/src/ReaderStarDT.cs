@@ -142,7 +142,7 @@ namespace ReaderStarDT
 
         public bool ReadGML()
         {
-            reader.GetFileGml();
+            if (!reader.GetFileGml()) return false;
             reader.ReadGml();
             return reader.LstLinearStarDT.Count > 0 || reader.LstPunctualStarDT.Count > 0 || reader.LstSurveyPoint.Count > 0 || reader.LstNodeStarDT.Count > 0;
 
@@ -153,7 +153,7 @@ namespace ReaderStarDT
         public bool ReadGML(string filename)
         {
             reader.PathGML = filename;
-            reader.ReadGml();
+            if (!reader.ReadGml()) return false;
             return reader.LstLinearStarDT.Count > 0 || reader.LstPunctualStarDT.Count > 0 || reader.LstSurveyPoint.Count > 0 || reader.LstNodeStarDT.Count > 0;
 
         }

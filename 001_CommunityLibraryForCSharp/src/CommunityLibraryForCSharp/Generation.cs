@@ -61,19 +61,19 @@ namespace GeneratingMicrosoftWordReports.Engine
 
             foreach (DataColumn column in dtData.Columns)
             {
-                xsltColumnHeaders.AppendFormat("<th align='left'>{0}</th>", column.ColumnName);
-                xsltColumns.AppendFormat("<td><xsl:value-of select='{0}'/></td>", column.ColumnName);
+                xsltColumnHeaders.AppendFormat("<th align='left'>{0}</th>", System.Security.SecurityElement.Escape(column.ColumnName));
+                xsltColumns.AppendFormat("<td><xsl:value-of select='{0}'/></td>", XmlConvert.EncodeLocalName(column.ColumnName));
 
             }
 
             string rowSelect = null;
             if (dtData.DataSet != null)
             {
-                rowSelect = string.Format("{0}/{1}", dtData.DataSet.DataSetName, dtData.TableName);
+                rowSelect = string.Format("{0}/{1}", XmlConvert.EncodeLocalName(dtData.DataSet.DataSetName), XmlConvert.EncodeLocalName(dtData.TableName));
             }
             else
             {
-                rowSelect = string.Format("{0}/{1}", "DocumentElement", dtData.TableName);
+                rowSelect = string.Format("{0}/{1}", "DocumentElement", XmlConvert.EncodeLocalName(dtData.TableName));
             }
 
             StringBuilder reportTemplate = new StringBuilder();

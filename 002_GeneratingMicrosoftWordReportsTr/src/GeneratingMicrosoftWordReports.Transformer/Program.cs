@@ -23,6 +23,8 @@ namespace GeneratingMicrosoftWordReports.Transformer
                 p.StartInfo = info;
                 p.Start();
                 string output = p.StandardOutput.ReadToEnd();
+                p.WaitForExit();
+                p.Dispose();
             }
             catch (Exception)
             {
@@ -33,6 +35,7 @@ namespace GeneratingMicrosoftWordReports.Transformer
         static void Main(string[] args)
         {
             string XSLTPath = MakeXSLT(args[0], args[3]);
+            if (XSLTPath == "") throw new FileNotFoundException("WML2XSLT.EXE could not be started to turn " + args[0] + " into XSLT.");
             args[0] = XSLTPath;
             byte[] documentStream = Report.MSAGeneratedInvoice(args);
             using (FileStream fs = new FileStream(args[2], FileMode.Create))

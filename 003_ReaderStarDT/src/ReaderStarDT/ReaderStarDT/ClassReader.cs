@@ -166,10 +166,9 @@ namespace ReaderStarDT
                 PathGML = cheminGML;
                 this.ReInitListe();
                 XmlSerializer serializer = new XmlSerializer(typeof(StaRDT));
-                TextReader reader = new StreamReader(cheminGML);
-                
-                StaRDT document = (StaRDT)serializer.Deserialize(reader);
-                reader.Close();
+                StaRDT document;
+                using (TextReader reader = new StreamReader(cheminGML))
+                    document = (StaRDT)serializer.Deserialize(reader);
 
 
                 foreach (Member membre in document.Member)

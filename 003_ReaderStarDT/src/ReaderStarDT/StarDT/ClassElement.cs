@@ -97,8 +97,8 @@ namespace ReaderStarDT.StarDT.Mapping
                     var pt = StarDT.Mapping.OutilsGeom.GetGeometryPoint(dao.Geometrie.Point.Pos, dao.Geometrie.Point.SrsDimension);
                     pt.Geometry.SrsDimension = Outils.ConvertToInt(dao.Geometrie.Point.SrsDimension);
                     pt.Geometry.SrsName = dao.Geometrie.Point.SrsName;
-                    pt.Geometry.Id = !string.IsNullOrEmpty(dao.Geometrie.Point.Id) ?
-                                                              new Guid(dao.Geometrie.Point.Id) :
+                    pt.Geometry.Id = Guid.TryParse(dao.Geometrie.Point.Id, out Guid id) ?
+                                                              id :
                                                               Guid.Empty;
                     this.Conteneur.PointCoord = pt;
                 }

@@ -85,8 +85,7 @@ namespace GeneratingMicrosoftWordReports.Reports
         /// <returns>Word file stream.</returns>
         public static byte[] GetWord(XmlReader xmlData, string nameOfXslt)
         {
-            Stream stream = _assembly.GetManifestResourceStream(string.Format("{0}.Xslt.{1}.xslt", _namespace, nameOfXslt));
-
+            using (Stream stream = _assembly.GetManifestResourceStream(string.Format("{0}.Xslt.{1}.xslt", _namespace, nameOfXslt)))
             using (XmlReader xsltReader = XmlReader.Create(stream))
             {
                 return Generation.GetWord(xmlData, xsltReader);
@@ -118,7 +117,7 @@ namespace GeneratingMicrosoftWordReports.Reports
         /// <returns>Word file stream.</returns>
         public static byte[] GetMSAWord(XmlReader xmlData, string nameOfXslt)
         {
-            using (Stream stream = new FileStream(nameOfXslt, FileMode.Open))
+            using (Stream stream = new FileStream(nameOfXslt, FileMode.Open, FileAccess.Read))
             using (XmlReader xsltReader = XmlReader.Create(stream))
             {
                 return Generation.GetWord(xmlData, xsltReader);

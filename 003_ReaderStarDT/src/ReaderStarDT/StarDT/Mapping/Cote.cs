@@ -57,7 +57,7 @@ namespace ReaderStarDT.StarDT.Mapping
         /// <returns></returns>
         public virtual Member GetMembre()
         {
-            _Membre.Cote.AngleRotation.Text = AngleRotation.ToString();
+            if (_Membre.Cote.AngleRotation != null) _Membre.Cote.AngleRotation.Text = AngleRotation.ToString(System.Globalization.CultureInfo.InvariantCulture);
             return _Membre;
         }
 
@@ -89,7 +89,7 @@ namespace ReaderStarDT.StarDT.Mapping
                         var lst = OutilsGeom.GetGeometryPoint(param.Localisation.Point.Pos, param.Localisation.Point.SrsDimension);
                         lst.Geometry.SrsDimension = Outils.ConvertToInt(param.Localisation.Point.SrsDimension);
                         lst.Geometry.SrsName = param.Localisation.Point.SrsName;
-                        lst.Geometry.Id = !string.IsNullOrEmpty(param.Localisation.Point.Id) ? new Guid(param.Localisation.Point.Id) : Guid.Empty;
+                        lst.Geometry.Id = Guid.TryParse(param.Localisation.Point.Id, out Guid id) ? id : Guid.Empty;
                         PointCoord = lst;
                     }
 
@@ -102,7 +102,7 @@ namespace ReaderStarDT.StarDT.Mapping
                         var lst = OutilsGeom.GetGeometryCana(param.Localisation.LineString.PosList, param.Localisation.LineString.SrsDimension);
                         lst.Geometry.SrsDimension = Outils.ConvertToInt(param.Localisation.LineString.SrsDimension);
                         lst.Geometry.SrsName = param.Localisation.LineString.SrsName;
-                        lst.Geometry.Id = !string.IsNullOrEmpty(param.Localisation.LineString.Id) ? new Guid(param.Localisation.LineString.Id) : Guid.Empty;
+                        lst.Geometry.Id = Guid.TryParse(param.Localisation.LineString.Id, out Guid id) ? id : Guid.Empty;
                         LstLineString.Add(lst);
                     }
 

@@ -12,7 +12,7 @@ namespace ReaderStarDT.StarDT.Mapping
         public static LineString GetGeometryCana(string geometry, string dimensionCoord)
         {
             LineString lineString = new LineString();
-            string[] tstr = geometry.Split(' ');
+            string[] tstr = geometry.Split(new[] { ' ', '\t', '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
             if (dimensionCoord.Contains("2"))
             {
                 for (int i = 0; i < tstr.Count(); i++)
@@ -47,7 +47,7 @@ namespace ReaderStarDT.StarDT.Mapping
         public static PointCoord GetGeometryPoint(string geometry, string dimensionCoord)
         {
             PointCoord point = new PointCoord();
-            string[] tstr = geometry.Split(' ');
+            string[] tstr = geometry.Split(new[] { ' ', '\t', '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
 
 
             if(dimensionCoord.Contains("2"))

@@ -134,7 +134,7 @@ namespace ReaderStarDT.StarDT.Mapping
                         var lst = OutilsGeom.GetGeometryCana(param.Geometrie.LineString.PosList, param.Geometrie.LineString.SrsDimension);
                         lst.Geometry.SrsDimension = Outils.ConvertToInt(param.Geometrie.LineString.SrsDimension);
                         lst.Geometry.SrsName = param.Geometrie.LineString.SrsName;
-                        lst.Geometry.Id = !string.IsNullOrEmpty(param.Geometrie.LineString.Id) ? new Guid(param.Geometrie.LineString.Id) : Guid.Empty;
+                        lst.Geometry.Id = Guid.TryParse(param.Geometrie.LineString.Id, out Guid id) ? id : Guid.Empty;
                         Troncon.LstLineString.Add(lst);
                     }
                 }
