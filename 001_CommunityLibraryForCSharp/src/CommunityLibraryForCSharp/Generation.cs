@@ -83,8 +83,6 @@ namespace GeneratingMicrosoftWordReports.Engine
                                         rowSelect,
                                         xsltColumns.ToString());
 
-            string reportTemplate1 = reportTemplate.ToString();
-
             string xmlData = null;
             using (var stringWriter = new System.IO.StringWriter())
             {
@@ -94,13 +92,12 @@ namespace GeneratingMicrosoftWordReports.Engine
             }
 
 
-            using (var xsltReader = new StringReader(reportTemplate1))
+            using (var xsltReader = new StringReader(reportTemplate.ToString()))
             using (var xledreader = new System.IO.StringReader(xmlData))
             {
                 XmlReader xReader = XmlReader.Create(xsltReader);
                 XmlReader xlReader = XmlReader.Create(xledreader);
-                byte[] data = Engine.Generation.GetWord(xlReader, xReader);
-                return data;
+                return Engine.Generation.GetWord(xlReader, xReader);
             }
 
         }

@@ -22,7 +22,7 @@ namespace GeneratingMicrosoftWordReports.Transformer
                 p = new Process();
                 p.StartInfo = info;
                 p.Start();
-                string output = p.StandardOutput.ReadToEnd();
+                p.StandardOutput.ReadToEnd();
                 p.WaitForExit();
                 p.Dispose();
             }

@@ -63,9 +63,7 @@ namespace ReaderStarDT.StarDT
         /// <returns></returns>
         public override Member GetMembre()
         {
-            Member membre = base.GetMembre();
-
-            return membre;
+            return base.GetMembre();
         }
 
         #endregion

@@ -39,9 +39,7 @@ namespace ReaderStarDT.StarDT.Mapping
 
         public override Member  GetMembre()
         {
-            Member membre = base.GetMembre();
-
-            return membre;
+            return base.GetMembre();
         }
 
 

@@ -60,8 +60,7 @@ namespace ReaderStarDT.StarDT.Mapping
         /// <returns></returns>
         public override Member GetMembre()
         {
-            Member membre = base.GetMembre();
-            return membre;
+            return base.GetMembre();
         }
 
       

@@ -61,7 +61,7 @@ namespace ReaderStarDT.StarDT.Mapping
         private void InitBaseNoeudReseau(Member membre)
         {
             _Membre = membre;
-            var dao = membre.Accessoire as BasePonctuelGML ;
+            var dao = membre.Accessoire;
             TypeElm = membre.TypeMembre;
             if (dao != null)
             {

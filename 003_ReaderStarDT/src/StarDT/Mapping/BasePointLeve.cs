@@ -79,7 +79,7 @@ namespace ReaderStarDT.StarDT.Mapping
 
         private void InitBasePointLeve(Member membre)
         {
-            var dao = membre.PointLeveOuvrageReseau as PointLeveOuvrageReseauGML;
+            var dao = membre.PointLeveOuvrageReseau;
             TypeElm = membre.TypeMembre;
             if (dao != null)
             {
@@ -96,17 +96,17 @@ namespace ReaderStarDT.StarDT.Mapping
 
                 this.Horodatage = Outils.ConvertToDate(dao.Horodatage);
 
-                if (dao.NumeroPoint != null && !string.IsNullOrEmpty(dao.NumeroPoint.ToString()))
-                    this.NumeroPoint = dao.NumeroPoint.ToString();
+                if (dao.NumeroPoint != null && !string.IsNullOrEmpty(dao.NumeroPoint))
+                    this.NumeroPoint = dao.NumeroPoint;
 
-                if (dao.PrecisionXY != null && !string.IsNullOrEmpty(dao.PrecisionXY.ToString()))
-                    this.PrecisionXY = Outils.ConvertToInt(dao.PrecisionXY.ToString());
+                if (dao.PrecisionXY != null && !string.IsNullOrEmpty(dao.PrecisionXY))
+                    this.PrecisionXY = Outils.ConvertToInt(dao.PrecisionXY);
 
-                if (dao.PrecisionZ != null && !string.IsNullOrEmpty(dao.PrecisionZ.ToString()))
-                    this.PrecisionZ = Outils.ConvertToInt(dao.PrecisionZ.ToString());
+                if (dao.PrecisionZ != null && !string.IsNullOrEmpty(dao.PrecisionZ))
+                    this.PrecisionZ = Outils.ConvertToInt(dao.PrecisionZ);
 
-                if (dao.Producteur != null && !string.IsNullOrEmpty(dao.Producteur.ToString()))
-                    this.Producteur = dao.Producteur.ToString();
+                if (dao.Producteur != null && !string.IsNullOrEmpty(dao.Producteur))
+                    this.Producteur = dao.Producteur;
 
 
             }

@@ -33,7 +33,7 @@ namespace ReaderStarDT.StarDT.Mapping
         public void InitBaseReseauUtilite(Member membre)
         {
             _Membre = membre;
-            var dao = membre.ReseauUtilite as ReseauUtiliteGML;
+            var dao = membre.ReseauUtilite;
             if (dao!=null)
             {
 

@@ -122,10 +122,9 @@ namespace ReaderStarDT.StarDT.Mapping
         {
             if (LstCoord != null)
             {
-                var lst = LstCoord;
-                if (indice < lst.Count)
+                if (indice < LstCoord.Count)
                 {
-                    coord = lst[indice];
+                    coord = LstCoord[indice];
                     return true;
                 }
             }

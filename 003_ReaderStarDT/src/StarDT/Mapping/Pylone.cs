@@ -33,8 +33,7 @@ namespace ReaderStarDT.StarDT.Mapping
 		/// <returns></returns>
 		public override Member GetMembre()
 		{
-			Member mbr = base.GetMembre();
-			return mbr;
+			return base.GetMembre();
 		}
 	
 	}

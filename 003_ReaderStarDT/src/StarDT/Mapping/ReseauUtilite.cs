@@ -35,14 +35,14 @@ namespace ReaderStarDT.StarDT.Mapping
         {
             InitBaseReseauUtilite(membre);
             var dao = membre.ReseauUtilite;
-            if (dao.Nom != null && !string.IsNullOrEmpty(dao.Nom.ToString()))
-                this.Nom = dao.Nom.ToString();
-            if (dao.Theme != null && !string.IsNullOrEmpty(dao.Theme.ToString()))
-                this.Theme = dao.Theme.ToString();
-            if (dao.Mention != null && !string.IsNullOrEmpty(dao.Mention.ToString()))
-                this.Mention = dao.Mention.ToString();
-            if (dao.Responsable != null && !string.IsNullOrEmpty(dao.Responsable.ToString()))
-                this.Responsable = dao.Responsable.ToString();
+            if (dao.Nom != null && !string.IsNullOrEmpty(dao.Nom))
+                this.Nom = dao.Nom;
+            if (dao.Theme != null && !string.IsNullOrEmpty(dao.Theme))
+                this.Theme = dao.Theme;
+            if (dao.Mention != null && !string.IsNullOrEmpty(dao.Mention))
+                this.Mention = dao.Mention;
+            if (dao.Responsable != null && !string.IsNullOrEmpty(dao.Responsable))
+                this.Responsable = dao.Responsable;
             if (dao.ProfondeurStandard != null && !string.IsNullOrEmpty(dao.ProfondeurStandard.Text))
                 this.ProfondeurStandard = Outils.ConvertToDouble(dao.ProfondeurStandard.Text);
         }
@@ -53,9 +53,7 @@ namespace ReaderStarDT.StarDT.Mapping
 
         public override Member  GetMembre()
         {
-            Member membre = base.GetMembre();
-
-            return membre;
+            return base.GetMembre();
         }
 
         #endregion

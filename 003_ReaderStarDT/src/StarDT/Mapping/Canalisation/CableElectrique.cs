@@ -44,7 +44,6 @@ namespace ReaderStarDT.StarDT.Mapping
             FonctionCable = FonctionCableElectriqueValue.EnumUnknown;
             if (param.FonctionCable != null && !string.IsNullOrEmpty(param.FonctionCable.Href))
             {
-                string valueFonction = param.FonctionCable.Href.Substring(param.FonctionCable.Href.LastIndexOf("/") + 1);
                 FonctionCable = Outils.ParseFonctionCable(param.FonctionCable.Href);
             }
 
@@ -57,8 +56,7 @@ namespace ReaderStarDT.StarDT.Mapping
 
         public override Member GetMembre()
         {
-            var m = base.GetMembre();
-            return m;
+            return base.GetMembre();
         }
     }
 }

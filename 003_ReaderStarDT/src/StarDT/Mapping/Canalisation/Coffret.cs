@@ -33,14 +33,13 @@ namespace ReaderStarDT.StarDT.Mapping
             var param = membre.Coffret;
             if (param != null)
             {
-                if ((object)param.Fonction != null && !string.IsNullOrEmpty(param.Fonction.ToString())) Fonction = param.Fonction.ToString();
+                if (param.Fonction != null && !string.IsNullOrEmpty(param.Fonction)) Fonction = param.Fonction;
             }
         }
 
         public override Member GetMembre()
         {
-            var m = base.GetMembre();
-            return m;
+            return base.GetMembre();
         }
         #endregion
 

@@ -60,8 +60,7 @@ namespace ReaderStarDT.StarDT.Mapping
 
         public override Member GetMembre()
         {
-            var m = base.GetMembre();
-            return m;
+            return base.GetMembre();
         }
         #endregion
 

@@ -24,11 +24,11 @@ namespace ReaderStarDT.StarDT.Mapping
 
 			if (regardNonVisitable != null)
 			{
-				if (regardNonVisitable.Fonction != null && !string.IsNullOrEmpty(regardNonVisitable.Fonction.ToString()))
-					Fonction = regardNonVisitable.Fonction.ToString();
+				if (regardNonVisitable.Fonction != null && !string.IsNullOrEmpty(regardNonVisitable.Fonction))
+					Fonction = regardNonVisitable.Fonction;
 
 				if (regardNonVisitable.Borgne != null && !string.IsNullOrEmpty(regardNonVisitable.Borgne))
-					Borgne = Outils.ConvertToBool(regardNonVisitable.Borgne.ToString());
+					Borgne = Outils.ConvertToBool(regardNonVisitable.Borgne);
 			}
 		}
 
@@ -38,8 +38,7 @@ namespace ReaderStarDT.StarDT.Mapping
 		/// <returns></returns>
 		public override Member GetMembre()
 		{
-			Member mbr = base.GetMembre();
-			return mbr;
+			return base.GetMembre();
 		}
 	}
 }

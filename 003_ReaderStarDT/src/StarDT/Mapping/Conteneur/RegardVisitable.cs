@@ -24,11 +24,11 @@ namespace ReaderStarDT.StarDT.Mapping
 
 			if (regardVisitable != null)
 			{
-				if (regardVisitable.Fonction != null && !string.IsNullOrEmpty(regardVisitable.Fonction.ToString()))
-					Fonction = regardVisitable.Fonction.ToString();
+				if (regardVisitable.Fonction != null && !string.IsNullOrEmpty(regardVisitable.Fonction))
+					Fonction = regardVisitable.Fonction;
 
 				if (regardVisitable.Borgne != null && !string.IsNullOrEmpty(regardVisitable.Borgne))
-					Borgne = Outils.ConvertToBool(regardVisitable.Borgne.ToString());
+					Borgne = Outils.ConvertToBool(regardVisitable.Borgne);
 			}
 		}
 
@@ -38,8 +38,7 @@ namespace ReaderStarDT.StarDT.Mapping
 		/// <returns></returns>
 		public override Member GetMembre()
 		{
-			Member mbr = base.GetMembre();
-			return mbr;
+			return base.GetMembre();
 		}
 	}
 }
