@@ -93,10 +93,10 @@ namespace GeneratingMicrosoftWordReports.Engine
 
 
             using (var xsltReader = new StringReader(reportTemplate.ToString()))
-            using (var xledreader = new System.IO.StringReader(xmlData))
+            using (var xmlDataReader = new System.IO.StringReader(xmlData))
             {
                 XmlReader xReader = XmlReader.Create(xsltReader);
-                XmlReader xlReader = XmlReader.Create(xledreader);
+                XmlReader xlReader = XmlReader.Create(xmlDataReader);
                 return Engine.Generation.GetWord(xlReader, xReader);
             }
 

@@ -12,8 +12,8 @@ namespace GeneratingMicrosoftWordReports.Reports
         /// <returns>Word file stream.</returns>
         public static byte[] MSAGeneratedInvoice(string[] args)
         {
-            string test = Getters.GetXml(args[1]);
-            return Getters.GetMSAWord(test, args[0]);
+            string xmlData = Getters.GetXml(args[1]);
+            return Getters.GetMSAWord(xmlData, args[0]);
         }
 
         /// <summary>
@@ -22,8 +22,8 @@ namespace GeneratingMicrosoftWordReports.Reports
         /// <returns>Word file stream.</returns>
         public static byte[] WordGeneratedInvoice()
         {
-            var test = Getters.GetTestXml("WordGeneratedInvoice");
-            return Getters.GetWord(test, "WordGeneratedInvoice");
+            var xmlData = Getters.GetTestXml("WordGeneratedInvoice");
+            return Getters.GetWord(xmlData, "WordGeneratedInvoice");
         }
 
         /// <summary>
@@ -32,8 +32,8 @@ namespace GeneratingMicrosoftWordReports.Reports
         /// <returns>Word file stream.</returns>
         public static byte[] AreaCategoryQuestion()
         {
-            var test = Getters.GetTestXml("AreaCategoryQuestion");
-            return Getters.GetWord(test, "AreaCategoryQuestion");
+            var xmlData = Getters.GetTestXml("AreaCategoryQuestion");
+            return Getters.GetWord(xmlData, "AreaCategoryQuestion");
         }
 
         /// <summary>
@@ -42,8 +42,8 @@ namespace GeneratingMicrosoftWordReports.Reports
         /// <returns>Word file stream.</returns>
         public static byte[] GroupingExample()
         {
-            var test = Getters.GetTestXml("GroupingExample");
-            return Getters.GetWord(test, "GroupingExample");
+            var xmlData = Getters.GetTestXml("GroupingExample");
+            return Getters.GetWord(xmlData, "GroupingExample");
         }
 
         /// <summary>
@@ -52,8 +52,8 @@ namespace GeneratingMicrosoftWordReports.Reports
         /// <returns>Word file stream.</returns>
         public static byte[] ImageExample()
         {
-            var test = Getters.GetTestXml("ImageExample");
-            return Getters.GetWord(test, "ImageExample");
+            var xmlData = Getters.GetTestXml("ImageExample");
+            return Getters.GetWord(xmlData, "ImageExample");
         }
         /// <summary>
         /// Generates the image table.
@@ -61,8 +61,8 @@ namespace GeneratingMicrosoftWordReports.Reports
         /// <returns>Word file stream.</returns>
         public static byte[] ImageTable()
         {
-            var test = Getters.GetTestXml("ImageTable");
-            return Getters.GetWord(test, "ImageTable");
+            var xmlData = Getters.GetTestXml("ImageTable");
+            return Getters.GetWord(xmlData, "ImageTable");
         }
 
         /// <summary>

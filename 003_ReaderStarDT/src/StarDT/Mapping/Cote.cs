@@ -86,11 +86,11 @@ namespace ReaderStarDT.StarDT.Mapping
                     PointCoord = new PointCoord();
                     if (param.Localisation != null && param.Localisation.Point != null)
                     {
-                        var lst = OutilsGeom.GetGeometryPoint(param.Localisation.Point.Pos, param.Localisation.Point.SrsDimension);
-                        lst.Geometry.SrsDimension = Outils.ConvertToInt(param.Localisation.Point.SrsDimension);
-                        lst.Geometry.SrsName = param.Localisation.Point.SrsName;
-                        lst.Geometry.Id = Guid.TryParse(param.Localisation.Point.Id, out Guid id) ? id : Guid.Empty;
-                        PointCoord = lst;
+                        var pt = OutilsGeom.GetGeometryPoint(param.Localisation.Point.Pos, param.Localisation.Point.SrsDimension);
+                        pt.Geometry.SrsDimension = Outils.ConvertToInt(param.Localisation.Point.SrsDimension);
+                        pt.Geometry.SrsName = param.Localisation.Point.SrsName;
+                        pt.Geometry.Id = Guid.TryParse(param.Localisation.Point.Id, out Guid id) ? id : Guid.Empty;
+                        PointCoord = pt;
                     }
 
                     break;

@@ -22,7 +22,7 @@ namespace ReaderStarDT.StarDT.Mapping
         /// <param name="member"></param>
         public CableTelecommunication(Member member) : base(member)
         {
-            InitCanalisation(member);
+            InitCableTelecommunication(member);
         }
         #endregion
 
@@ -31,7 +31,7 @@ namespace ReaderStarDT.StarDT.Mapping
         /// Méthode d'initialisation par synchronisation
         /// </summary>
         /// <param name="member"></param>
-        private void InitCanalisation(Member member)
+        private void InitCableTelecommunication(Member member)
         {
             var param = member.CableTelecommunication;
             if (param != null)

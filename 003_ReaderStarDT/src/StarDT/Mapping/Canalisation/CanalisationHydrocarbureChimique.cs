@@ -19,7 +19,7 @@ namespace ReaderStarDT.StarDT.Mapping
         /// <param name="member"></param>
         public CanalisationHydrocarbureChimique(Member member) : base(member)
         {
-            InitCanalisation(member);
+            InitCanalisationHydrocarbureChimique(member);
         }
         #endregion
 
@@ -28,7 +28,7 @@ namespace ReaderStarDT.StarDT.Mapping
         /// Méthode d'initialisation par synchronisation
         /// </summary>
         /// <param name="member"></param>
-        private void InitCanalisation(Member member)
+        private void InitCanalisationHydrocarbureChimique(Member member)
         {
             var param = member.CanalisationHydrocarbureChimique;
             if(param !=null)

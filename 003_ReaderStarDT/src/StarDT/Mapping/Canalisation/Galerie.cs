@@ -19,7 +19,7 @@ namespace ReaderStarDT.StarDT.Mapping
         /// <param name="member"></param>
         public Galerie(Member member) : base(member)
         {
-            InitCanalisation(member);
+            InitGalerie(member);
         }
         #endregion
 
@@ -28,7 +28,7 @@ namespace ReaderStarDT.StarDT.Mapping
         /// Méthode d'initialisation par synchronisation
         /// </summary>
         /// <param name="member"></param>
-        private void InitCanalisation(Member member)
+        private void InitGalerie(Member member)
         {
             var param = member.Galerie;
             if (param.hauteur != null) Hauteur = param.hauteur;

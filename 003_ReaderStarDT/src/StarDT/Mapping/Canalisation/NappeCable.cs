@@ -19,7 +19,7 @@ namespace ReaderStarDT.StarDT.Mapping
         /// <param name="member"></param>
         public NappeCable(Member member) : base(member)
         {
-            InitCanalisation(member);
+            InitNappeCable(member);
         }
         #endregion
 
@@ -28,7 +28,7 @@ namespace ReaderStarDT.StarDT.Mapping
         /// Méthode d'initialisation par synchronisation
         /// </summary>
         /// <param name="member"></param>
-        private void InitCanalisation(Member member)
+        private void InitNappeCable(Member member)
         {
             var param = member.NappeCable;
             if (param.Largeur != null) Largeur = param.Largeur;

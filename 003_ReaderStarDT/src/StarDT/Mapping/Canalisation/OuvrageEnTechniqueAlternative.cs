@@ -33,8 +33,8 @@ namespace ReaderStarDT.StarDT.Mapping
             {
                 if (param.Nature != null && !string.IsNullOrEmpty(param.Nature.Href))
                 {
-                    string strWithoutSash = param.Nature.Href.Remove(param.Nature.Href.Length - 1);
-                    Nature = strWithoutSash.Substring(strWithoutSash.LastIndexOf("/") + 1);
+                    string strWithoutLastSlash = param.Nature.Href.Remove(param.Nature.Href.Length - 1);
+                    Nature = strWithoutLastSlash.Substring(strWithoutLastSlash.LastIndexOf("/") + 1);
                 }
             }
         }

@@ -10,9 +10,9 @@ namespace ReaderStarDT.StarDT.Mapping
 
         public ProtectionMecanique(Member member) : base(member)
         {
-            InitCanalisation(member);
+            InitProtectionMecanique(member);
         }
-        private void InitCanalisation(Member member)
+        private void InitProtectionMecanique(Member member)
         {
             var param = member.ProtectionMecanique;
             NombreOuvrages = param.nombreOuvrages;
