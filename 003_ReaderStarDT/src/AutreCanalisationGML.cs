@@ -2,17 +2,17 @@ using System.Xml.Serialization;
 
 namespace ReaderStarDT
 {
-    [XmlRoot(ElementName = "AutreCanalisation", Namespace = "http://cnig.gouv.fr/star-dt/core")]
+    [XmlRoot(ElementName = "AutreCanalisation", Namespace = Mapping.NamespaceStarDT)]
     public class AutreCanalisationGML : BaseLineaireGML
     {
-        [XmlElement(ElementName = "produitTransporte", Namespace = "http://cnig.gouv.fr/star-dt/core")]
+        [XmlElement(ElementName = "produitTransporte", Namespace = Mapping.NamespaceStarDT)]
         public ProduitTransporte ProduitTransporte { get; set; }
 
-        [XmlElement(ElementName = "pression", Namespace = "http://cnig.gouv.fr/star-dt/core")]
+        [XmlElement(ElementName = "pression", Namespace = Mapping.NamespaceStarDT)]
         public Pression Pression { get; set; }
     }
 
-    [XmlRoot(ElementName = "ProduitTransporte", Namespace = "http://cnig.gouv.fr/star-dt/core")]
+    [XmlRoot(ElementName = "ProduitTransporte", Namespace = Mapping.NamespaceStarDT)]
     public class ProduitTransporte
     {
         [XmlAttribute(AttributeName = "uom")]

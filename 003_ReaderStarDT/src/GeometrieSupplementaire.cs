@@ -3,36 +3,36 @@ using System.Xml.Serialization;
 
 namespace ReaderStarDT
 {
-    [XmlRoot(ElementName = "surface2D", Namespace = "http://cnig.gouv.fr/star-dt/core")]
+    [XmlRoot(ElementName = "surface2D", Namespace = Mapping.NamespaceStarDT)]
     public class Surface2D
     {
-        [XmlElement(ElementName = "Surface", Namespace = "http://www.opengis.net/gml/3.2")]
+        [XmlElement(ElementName = "Surface", Namespace = Mapping.NamespaceGML)]
         public SurfaceGML Surface { get; set; }
     }
 
-    [XmlRoot(ElementName = "GeometrieSupplementaire", Namespace = "http://cnig.gouv.fr/star-dt/core")]
+    [XmlRoot(ElementName = "GeometrieSupplementaire", Namespace = Mapping.NamespaceStarDT)]
     public class GeometrieSupplementaire
     {
-        [XmlElement(ElementName = "surface2D", Namespace = "http://cnig.gouv.fr/star-dt/core")]
+        [XmlElement(ElementName = "surface2D", Namespace = Mapping.NamespaceStarDT)]
         public Surface2D Surface2D { get; set; }
 
-        [XmlElement(ElementName = "precisionXY", Namespace = "http://cnig.gouv.fr/star-dt/core")]
+        [XmlElement(ElementName = "precisionXY", Namespace = Mapping.NamespaceStarDT)]
         public string PrecisionXY { get; set; }
 
-        [XmlElement(ElementName = "precisionZ", Namespace = "http://cnig.gouv.fr/star-dt/core")]
+        [XmlElement(ElementName = "precisionZ", Namespace = Mapping.NamespaceStarDT)]
         public string PrecisionZ { get; set; }
 
-        [XmlElement(ElementName = "ligne2.5D", Namespace = "http://cnig.gouv.fr/star-dt/core")]
+        [XmlElement(ElementName = "ligne2.5D", Namespace = Mapping.NamespaceStarDT)]
         public List<Ligne25D> Ligne25D { get; set; }
 
-        [XmlElement(ElementName = "commentaire", Namespace = "http://cnig.gouv.fr/star-dt/core")]
+        [XmlElement(ElementName = "commentaire", Namespace = Mapping.NamespaceStarDT)]
         public string Commentaire { get; set; }
     }
 
-    [XmlRoot(ElementName = "geometrieSupplementaire", Namespace = "http://cnig.gouv.fr/star-dt/core")]
+    [XmlRoot(ElementName = "geometrieSupplementaire", Namespace = Mapping.NamespaceStarDT)]
     public class geometrieSupplementaire
     {
-        [XmlElement(ElementName = "GeometrieSupplementaire", Namespace = "http://cnig.gouv.fr/star-dt/core")]
+        [XmlElement(ElementName = "GeometrieSupplementaire", Namespace = Mapping.NamespaceStarDT)]
         public GeometrieSupplementaire GeometrieSupplementaire { get; set; }
     }
 }

@@ -5,125 +5,125 @@ namespace ReaderStarDT
 {
     public class BasePointLeveGML
     {
-        [XmlElement(ElementName = "statut", Namespace = "http://cnig.gouv.fr/star-dt/core")]
+        [XmlElement(ElementName = "statut", Namespace = Mapping.NamespaceStarDT)]
         public Statut Statut { get; set; }
 
-        [XmlElement(ElementName = "valideDe", Namespace = "http://cnig.gouv.fr/star-dt/core")]
+        [XmlElement(ElementName = "valideDe", Namespace = Mapping.NamespaceStarDT)]
         public string ValideDe { get; set; }
 
-        [XmlElement(ElementName = "valideJusque", Namespace = "http://cnig.gouv.fr/star-dt/core")]
+        [XmlElement(ElementName = "valideJusque", Namespace = Mapping.NamespaceStarDT)]
         public string ValideJusque { get; set; }
 
-        [XmlElement(ElementName = "positionVerticale", Namespace = "http://cnig.gouv.fr/star-dt/core")]
+        [XmlElement(ElementName = "positionVerticale", Namespace = Mapping.NamespaceStarDT)]
         public string PositionVerticale { get; set; }
 
-        [XmlElement(ElementName = "miseAJour", Namespace = "http://cnig.gouv.fr/star-dt/core")]
+        [XmlElement(ElementName = "miseAJour", Namespace = Mapping.NamespaceStarDT)]
         public string MiseAJour { get; set; }
 
-        [XmlElement(ElementName = "dimension", Namespace = "http://cnig.gouv.fr/star-dt/core")]
+        [XmlElement(ElementName = "dimension", Namespace = Mapping.NamespaceStarDT)]
         public double Dimension { get; set; }
 
-        [XmlElement(ElementName = "idAffleurant", Namespace = "http://cnig.gouv.fr/star-dt/core")]
+        [XmlElement(ElementName = "idAffleurant", Namespace = Mapping.NamespaceStarDT)]
         public string IdAffleurant { get; set; }
         
-        [XmlElement(ElementName = "identifiant", Namespace = "http://cnig.gouv.fr/star-dt/core")]
+        [XmlElement(ElementName = "identifiant", Namespace = Mapping.NamespaceStarDT)]
         public string Identifiant { get; set; }
 
-        [XmlElement(ElementName = "code", Namespace = "http://cnig.gouv.fr/star-dt/core")]
+        [XmlElement(ElementName = "code", Namespace = Mapping.NamespaceStarDT)]
         public string Code { get; set; }
 
-        [XmlElement(ElementName = "precisionXY", Namespace = "http://cnig.gouv.fr/star-dt/core")]
+        [XmlElement(ElementName = "precisionXY", Namespace = Mapping.NamespaceStarDT)]
         public string PrecisionXY { get; set; }
 
-        [XmlElement(ElementName = "precisionZ", Namespace = "http://cnig.gouv.fr/star-dt/core")]
+        [XmlElement(ElementName = "precisionZ", Namespace = Mapping.NamespaceStarDT)]
         public string PrecisionZ { get; set; }
 
-        [XmlElement(ElementName = "XYschematique", Namespace = "http://cnig.gouv.fr/star-dt/core")]
+        [XmlElement(ElementName = "XYschematique", Namespace = Mapping.NamespaceStarDT)]
         public bool XYschematique { get; set; }
 
-        [XmlElement(ElementName = "visibleSurface", Namespace = "http://cnig.gouv.fr/star-dt/core")]
+        [XmlElement(ElementName = "visibleSurface", Namespace = Mapping.NamespaceStarDT)]
         public bool VisibleSurface { get; set; }
 
-        [XmlElement(ElementName = "caracteristiques", Namespace = "http://cnig.gouv.fr/star-dt/core")]
+        [XmlElement(ElementName = "caracteristiques", Namespace = Mapping.NamespaceStarDT)]
         public string Caracteristiques { get; set; }
 
-        [XmlElement(ElementName = "sensible", Namespace = "http://cnig.gouv.fr/star-dt/core")]
+        [XmlElement(ElementName = "sensible", Namespace = Mapping.NamespaceStarDT)]
         public bool Sensible { get; set; }
     }
 
-    [XmlRoot(ElementName = "member", Namespace = "http://cnig.gouv.fr/star-dt/core")]
+    [XmlRoot(ElementName = "member", Namespace = Mapping.NamespaceStarDT)]
     public class Member
     {
-        [XmlElement(ElementName = "ReseauUtilite", Namespace = "http://cnig.gouv.fr/star-dt/core")]
+        [XmlElement(ElementName = "ReseauUtilite", Namespace = Mapping.NamespaceStarDT)]
         public ReseauUtiliteGML ReseauUtilite { get; set; }
 
-        [XmlElement(ElementName = "Accessoire", Namespace = "http://cnig.gouv.fr/star-dt/core")]
+        [XmlElement(ElementName = "Accessoire", Namespace = Mapping.NamespaceStarDT)]
         public AccessoireGML Accessoire { get; set; }
 
-        [XmlElement(ElementName = "BatimentTechnique", Namespace = "http://cnig.gouv.fr/star-dt/core")]
+        [XmlElement(ElementName = "BatimentTechnique", Namespace = Mapping.NamespaceStarDT)]
         public BatimentTechniqueGML BatimentTechnique { get; set; }
 
-        [XmlElement(ElementName = "CableElectrique", Namespace = "http://cnig.gouv.fr/star-dt/core")]
+        [XmlElement(ElementName = "CableElectrique", Namespace = Mapping.NamespaceStarDT)]
         public CableElectriqueGML CableElectrique { get; set; }
 
-        [XmlElement(ElementName = "CableTelecommunication", Namespace = "http://cnig.gouv.fr/star-dt/core")]
+        [XmlElement(ElementName = "CableTelecommunication", Namespace = Mapping.NamespaceStarDT)]
         public CableTelecommunicationGML CableTelecommunication { get; set; }
 
-        [XmlElement(ElementName = "Coffret", Namespace = "http://cnig.gouv.fr/star-dt/core")]
+        [XmlElement(ElementName = "Coffret", Namespace = Mapping.NamespaceStarDT)]
         public CoffretGML Coffret { get; set; }
 
-        [XmlElement(ElementName = "Pylone", Namespace = "http://cnig.gouv.fr/star-dt/core")]
+        [XmlElement(ElementName = "Pylone", Namespace = Mapping.NamespaceStarDT)]
         public PyloneGML Pylone { get; set; }
 
-        [XmlElement(ElementName = "Cote", Namespace = "http://cnig.gouv.fr/star-dt/core")]
+        [XmlElement(ElementName = "Cote", Namespace = Mapping.NamespaceStarDT)]
         public CoteGML Cote { get; set; }
 
-        [XmlElement(ElementName = "Fourreau", Namespace = "http://cnig.gouv.fr/star-dt/core")]
+        [XmlElement(ElementName = "Fourreau", Namespace = Mapping.NamespaceStarDT)]
         public FourreauGML Fourreau { get; set; }
 
-        [XmlElement(ElementName = "Galerie", Namespace = "http://cnig.gouv.fr/star-dt/core")]
+        [XmlElement(ElementName = "Galerie", Namespace = Mapping.NamespaceStarDT)]
         public GalerieGML Galerie { get; set; }
 
-        [XmlElement(ElementName = "ProtectionMecanique", Namespace = "http://cnig.gouv.fr/star-dt/core")]
+        [XmlElement(ElementName = "ProtectionMecanique", Namespace = Mapping.NamespaceStarDT)]
         public ProtectionMecaniqueGML ProtectionMecanique { get; set; }
 
-        [XmlElement(ElementName = "NappeCable", Namespace = "http://cnig.gouv.fr/star-dt/core")]
+        [XmlElement(ElementName = "NappeCable", Namespace = Mapping.NamespaceStarDT)]
         public NappeCableGML NappeCable { get; set; }
 
-        [XmlElement(ElementName = "PerimetreParticulier", Namespace = "http://cnig.gouv.fr/star-dt/core")]
+        [XmlElement(ElementName = "PerimetreParticulier", Namespace = Mapping.NamespaceStarDT)]
         public PerimetreParticulierGML PerimetreParticulier { get; set; }
 
-        [XmlElement(ElementName = "PointLeveOuvrageReseau", Namespace = "http://cnig.gouv.fr/star-dt/core")]
+        [XmlElement(ElementName = "PointLeveOuvrageReseau", Namespace = Mapping.NamespaceStarDT)]
         public PointLeveOuvrageReseauGML PointLeveOuvrageReseau { get; set; }
 
-        [XmlElement(ElementName = "Poteau", Namespace = "http://cnig.gouv.fr/star-dt/core")]
+        [XmlElement(ElementName = "Poteau", Namespace = Mapping.NamespaceStarDT)]
         public PoteauGML Poteau { get; set; }
 
-        [XmlElement(ElementName = "RegardNonVisitable", Namespace = "http://cnig.gouv.fr/star-dt/core")]
+        [XmlElement(ElementName = "RegardNonVisitable", Namespace = Mapping.NamespaceStarDT)]
         public RegardNonVisitableGML RegardNonVisitable { get; set; }
 
-        [XmlElement(ElementName = "RegardVisitable", Namespace = "http://cnig.gouv.fr/star-dt/core")]
+        [XmlElement(ElementName = "RegardVisitable", Namespace = Mapping.NamespaceStarDT)]
         public RegardVisitableGML RegardVisitable { get; set; }
 
-        [XmlElement(ElementName = "CanalisationHydrocarbureChimique", Namespace = "http://cnig.gouv.fr/star-dt/core")]
+        [XmlElement(ElementName = "CanalisationHydrocarbureChimique", Namespace = Mapping.NamespaceStarDT)]
         public CanalisationHydrocarbureChimiqueGML CanalisationHydrocarbureChimique { get; set; }
 
-        [XmlElement(ElementName = "AutreCable", Namespace = "http://cnig.gouv.fr/star-dt/core")]
+        [XmlElement(ElementName = "AutreCable", Namespace = Mapping.NamespaceStarDT)]
         public AutreCableGML AutreCable { get; set; }
 
-        [XmlElement(ElementName = "CanalisationAssainissementPluviale", Namespace = "http://cnig.gouv.fr/star-dt/core")]
+        [XmlElement(ElementName = "CanalisationAssainissementPluviale", Namespace = Mapping.NamespaceStarDT)]
         public CanalisationAssainissementPluvialeGML CanalisationAssainissementPluviale { get; set; }
 
-        [XmlElement(ElementName = "CanalisationThermique", Namespace = "http://cnig.gouv.fr/star-dt/core")]
+        [XmlElement(ElementName = "CanalisationThermique", Namespace = Mapping.NamespaceStarDT)]
         public CanalisationThermiqueGML CanalisationThermique { get; set; }
 
-        [XmlElement(ElementName = "CanalisationEau", Namespace = "http://cnig.gouv.fr/star-dt/core")]
+        [XmlElement(ElementName = "CanalisationEau", Namespace = Mapping.NamespaceStarDT)]
         public CanalisationEauGML CanalisationEau { get; set; }
 
-        [XmlElement(ElementName = "AutreCanalisation", Namespace = "http://cnig.gouv.fr/star-dt/core")]
+        [XmlElement(ElementName = "AutreCanalisation", Namespace = Mapping.NamespaceStarDT)]
         public AutreCanalisationGML AutreCanalisation { get; set; }
 
-        [XmlElement(ElementName = "OuvrageEnTechniqueAlternative", Namespace = "http://cnig.gouv.fr/star-dt/core")]
+        [XmlElement(ElementName = "OuvrageEnTechniqueAlternative", Namespace = Mapping.NamespaceStarDT)]
         public OuvrageEnTechniqueAlternativeGML OuvrageEnTechniqueAlternative { get; set; }
 
         public TypeMembre TypeMembre
@@ -232,7 +232,7 @@ namespace ReaderStarDT
         }
     }
 
-    [XmlRoot(ElementName = "pression", Namespace = "http://cnig.gouv.fr/star-dt/core")]
+    [XmlRoot(ElementName = "pression", Namespace = Mapping.NamespaceStarDT)]
     public class Pression
     {
 

@@ -4,7 +4,7 @@ namespace ReaderStarDT
 {
     public class OuvrageEnTechniqueAlternativeGML : BaseLineaireGML
     {
-        [XmlElement(ElementName = "nature", Namespace = "http://cnig.gouv.fr/star-dt/core")]
+        [XmlElement(ElementName = "nature", Namespace = Mapping.NamespaceStarDT)]
         public Nature Nature { get; set; }
     }
 }

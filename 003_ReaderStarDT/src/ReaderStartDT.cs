@@ -292,9 +292,9 @@ namespace ReaderStarDT
                     settings.OmitXmlDeclaration = flagOmitXmlDeclaration;
                     settings.Encoding = encoding;
                     XmlSerializerNamespaces xsn = new XmlSerializerNamespaces();
-                    xsn.Add("xsi", "http://www.w3.org/2001/XMLSchema-instance");
-                    xsn.Add("gml", "http://www.opengis.net/gml/3.2");
-                    xsn.Add("star-dt", "http://cnig.gouv.fr/star-dt/core");
+                    xsn.Add(Mapping.PrefixeNamespaceXsi, Mapping.NamespaceXsi);
+                    xsn.Add(Mapping.PrefixeNamespaceGML, Mapping.NamespaceGML);
+                    xsn.Add(Mapping.PrefixeNamespaceStarDT, Mapping.NamespaceStarDT);
 
                     XmlSerializer serializer = new XmlSerializer(typeof(StaRDT));
                     StaRDT document = new StaRDT();

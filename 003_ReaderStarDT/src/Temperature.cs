@@ -2,7 +2,7 @@ using System.Xml.Serialization;
 
 namespace ReaderStarDT
 {
-    [XmlRoot(ElementName = "temperature", Namespace = "http://cnig.gouv.fr/star-dt/core")]
+    [XmlRoot(ElementName = "temperature", Namespace = Mapping.NamespaceStarDT)]
     public class Temperature
     {
         [XmlAttribute(AttributeName = "uom")]
